@@ -17,6 +17,7 @@ public class menu : MonoBehaviour
     }
     public void OnMouseUp()
     {
+        Time.timeScale = 1;
         Application.LoadLevel("Rolling Ball Level");
     }
 }
