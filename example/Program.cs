@@ -107,7 +107,7 @@ public class Program
 
     public static void Send(string message, Predicate<MonoBehaviour> to)
     {
-        foreach (MonoBehaviour behaviour in behaviours.ToArray())
+        foreach (MonoBehaviour behaviour in behaviours)
         {
             MethodInfo method = behaviour.GetType().GetMethod(message);
             if (behaviour.gameObject.activeSelf && to(behaviour) && method != null)
